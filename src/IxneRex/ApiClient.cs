@@ -1,5 +1,5 @@
 using DalveMex.Proto.Api;
-using DalveMex.Proto.Api.ApiService;
+using static DalveMex.Proto.Api.ApiService;
 using Grpc.Core;
 using Grpc.Net.Client;
 

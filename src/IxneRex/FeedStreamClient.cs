@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using DalveMex.Proto.Feed;
-using DalveMex.Proto.Feed.FeedStreamService;
+using static DalveMex.Proto.Feed.FeedStreamService;
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using Grpc.Net.Client;
