@@ -138,9 +138,8 @@ public class ApiServiceStub(StubData data, FeedHub feed) : ApiService.ApiService
             Success = true,
             FixtureChange =
             {
-                Changes(data.FixtureChanges, request.HasSportId ? request.SportId : null)
-                    .Where(change => !request.HasAfterDateTime || change.UpdateTime > request.AfterDateTime)
-                    .OrderBy(change => change.UpdateTime)
+                Changes(data.FixtureChanges, request.HasSportId ? request.SportId : null,
+                    request.HasAfterDateTime ? request.AfterDateTime : null, change => change.UpdateTime)
             }
         });
 
@@ -151,9 +150,8 @@ public class ApiServiceStub(StubData data, FeedHub feed) : ApiService.ApiService
             Success = true,
             ResultChange =
             {
-                Changes(data.ResultChanges, request.HasSportId ? request.SportId : null)
-                    .Where(change => !request.HasAfterDateTime || change.UpdateTime > request.AfterDateTime)
-                    .OrderBy(change => change.UpdateTime)
+                Changes(data.ResultChanges, request.HasSportId ? request.SportId : null,
+                    request.HasAfterDateTime ? request.AfterDateTime : null, change => change.UpdateTime)
             }
         });
 
@@ -243,8 +241,13 @@ public class ApiServiceStub(StubData data, FeedHub feed) : ApiService.ApiService
         return answer;
     }
 
-    private static IEnumerable<T> Changes<T>(Dictionary<string, List<T>> bySport, string? sportId) =>
-        sportId is null ? bySport.Values.SelectMany(changes => changes) : bySport.GetValueOrDefault(sportId) ?? [];
+    /// <summary>
+    /// The changes of one sport, or of all when none is given, after the given time when there is one.
+    /// </summary>
+    private static IEnumerable<T> Changes<T>(Dictionary<string, List<T>> bySport, string? sportId, long? after,
+        Func<T, long> updateTime) =>
+        (sportId is null ? bySport.Values.SelectMany(changes => changes) : bySport.GetValueOrDefault(sportId) ?? [])
+        .Where(change => after is null || updateTime(change) > after).OrderBy(updateTime);
 
     private static ApiScheduleEndpoint Schedule(IEnumerable<ApiSportEvent> sportEvents) =>
         new() { Success = true, SportEvent = { sportEvents } };
