@@ -27,6 +27,7 @@ public sealed class ApiClient : IDisposable
             new GrpcChannelOptions
             {
                 MaxReceiveMessageSize = 100 * 1024 * 1024,
+                DisposeHttpClient = true,
                 HttpHandler = new SocketsHttpHandler
                 {
                     AutomaticDecompression = System.Net.DecompressionMethods.All,

@@ -59,6 +59,7 @@ public class FeedStreamClient : IDisposable
         new()
         {
             MaxReceiveMessageSize = 100 * 1024 * 1024,
+            DisposeHttpClient = true,
             HttpHandler = new SocketsHttpHandler
             {
                 AutomaticDecompression = System.Net.DecompressionMethods.All,
@@ -79,23 +80,24 @@ public class FeedStreamClient : IDisposable
     /// <summary>
     /// The returned task completes only when the loop ends through StopAsync or Dispose. A second
     /// call while running returns at once. After a stop, a new token source lets the loop start
-    /// again.
+    /// again; each run keeps its own source, so a stopped run still ends.
     /// </summary>
     public async Task StartAsync()
     {
         if (_cts is not null && !_cts.IsCancellationRequested) return;
 
-        _cts = new CancellationTokenSource();
+        var cts = _cts = new CancellationTokenSource();
 
-        while (!_cts.IsCancellationRequested)
+        while (!cts.IsCancellationRequested)
         {
             try
             {
+                _stream?.Dispose();
                 // OnConnected fires once the call is created, before any message has arrived.
                 _stream = _client.Subscribe(new Empty());
                 OnConnected?.Invoke();
 
-                var resultChannel = _stream.ResponseStream.ReadAllAsync(_cts.Token);
+                var resultChannel = _stream.ResponseStream.ReadAllAsync(cts.Token);
 
                 await using var enumerator = resultChannel
                     .GetAsyncEnumerator();
@@ -107,7 +109,7 @@ public class FeedStreamClient : IDisposable
                 while (await enumerator.MoveNextAsync()) 
                     await ProcessMessageAsync(enumerator.Current);
             }
-            catch (RpcException ex) when (ex.StatusCode == StatusCode.Cancelled && _cts.IsCancellationRequested)
+            catch (RpcException ex) when (ex.StatusCode == StatusCode.Cancelled && cts.IsCancellationRequested)
             {
                 // Only a cancel caused by a stop ends the loop silently. A server-side cancel
                 // without a stop falls through to reconnect.
@@ -117,10 +119,12 @@ public class FeedStreamClient : IDisposable
             {
                 OnError?.Invoke(ex);
                 // Errors that surface after a stop are still reported, but they end the loop.
-                if (_cts.IsCancellationRequested) break;
+                if (cts.IsCancellationRequested) break;
                 
                 OnReconnecting?.Invoke();
-                await Task.Delay(_reconnectDelay, _cts.Token);
+                // A stop cuts the wait short, and the loop condition then ends the run.
+                await Task.Delay(_reconnectDelay, cts.Token)
+                    .ConfigureAwait(ConfigureAwaitOptions.ContinueOnCapturedContext | ConfigureAwaitOptions.SuppressThrowing);
             }
         }
     }

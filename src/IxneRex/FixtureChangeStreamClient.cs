@@ -81,6 +81,7 @@ public class FixtureChangeStreamClient : IDisposable
         _channel = GrpcChannel.ForAddress(url, new GrpcChannelOptions
         {
             MaxReceiveMessageSize = 100 * 1024 * 1024,
+            DisposeHttpClient = true,
             HttpHandler = new SocketsHttpHandler
             {
                 AutomaticDecompression = DecompressionMethods.All,
@@ -114,24 +115,25 @@ public class FixtureChangeStreamClient : IDisposable
     public async Task StartAsync()
     {
         // A live run returns at once; after a stop a fresh token source is created, so the client
-        // can be started again.
+        // can be started again. Each run keeps its own source, so a stopped run still ends.
         if (_cts?.IsCancellationRequested is false) return;
 
         // ReSharper disable once MethodSupportsCancellation
-        _cts = new CancellationTokenSource();
+        var cts = _cts = new CancellationTokenSource();
 
         // Each pass opens a new call, so any failure ends in a reconnect unless cancellation was
         // requested.
-        while (!_cts.IsCancellationRequested)
+        while (!cts.IsCancellationRequested)
             try
             {
+                _stream?.Dispose();
                 _stream = _client.FixtureChangeStream(new Empty());
                 OnConnected?.Invoke();
 
-                await foreach (var change in _stream.ResponseStream.ReadAllAsync(_cts.Token))
-                    OnMessageReceived?.Invoke(this, change);
+                await foreach (var change in _stream.ResponseStream.ReadAllAsync(cts.Token))
+                    await (OnMessageReceived?.Invoke(this, change) ?? Task.CompletedTask);
             }
-            catch (RpcException ex) when (ex.StatusCode == StatusCode.Cancelled && _cts.IsCancellationRequested)
+            catch (RpcException ex) when (ex.StatusCode == StatusCode.Cancelled && cts.IsCancellationRequested)
             {
                 // This is expected when stopping
                 break;
@@ -140,11 +142,13 @@ public class FixtureChangeStreamClient : IDisposable
             {
                 OnError?.Invoke(ex);
                 // Once stopped, skip the wait; the loop condition then ends the run.
-                if (_cts.IsCancellationRequested) continue;
+                if (cts.IsCancellationRequested) continue;
 
                 OnReconnecting?.Invoke();
-                // Five seconds between attempts; the token cuts the wait short on stop.
-                await Task.Delay(_reconnectDelay, _cts.Token);
+                // Five seconds between attempts; the token cuts the wait short on stop, and the loop
+                // condition then ends the run.
+                await Task.Delay(_reconnectDelay, cts.Token)
+                    .ConfigureAwait(ConfigureAwaitOptions.ContinueOnCapturedContext | ConfigureAwaitOptions.SuppressThrowing);
             }
     }
 

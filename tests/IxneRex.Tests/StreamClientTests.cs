@@ -46,17 +46,19 @@ public class FeedStreamClientTests(StandIn standIn) : IClassFixture<StandIn>
     }
 
     [Fact]
-    public async Task AnUnreachableServerRaisesOnErrorThenOnReconnecting()
+    public async Task AnUnreachableServerRaisesOnErrorThenOnReconnectingAndStopDuringTheWaitEndsTheRun()
     {
         using var feed = new FeedStreamClient(StandIn.UnusedUrl(), StandIn.ApiKey);
         var events = Channel.CreateUnbounded<string>();
         feed.OnError += error => events.Writer.TryWrite(((RpcException)error).StatusCode.ToString());
         feed.OnReconnecting += () => events.Writer.TryWrite("reconnecting");
 
-        _ = feed.StartAsync();
+        var run = feed.StartAsync();
 
         Assert.Equal("Unavailable", await StandIn.Soon(events.Reader.ReadAsync().AsTask()));
         Assert.Equal("reconnecting", await StandIn.Soon(events.Reader.ReadAsync().AsTask()));
+        await StandIn.Soon(feed.StopAsync());
+        await StandIn.Soon(run);
     }
 
     [Fact]
@@ -122,5 +124,36 @@ public class FixtureChangeStreamClientTests(StandIn standIn) : IClassFixture<Sta
 
         Assert.Equal(("e:1", FixtureResultChangeType.FixtureChange), (first.EventId, first.Type));
         Assert.Equal(("e:2", FixtureResultChangeType.ResultChange), (second.EventId, second.Type));
+    }
+
+    [Fact]
+    public async Task StopDuringTheWaitBeforeAReconnectEndsTheRun()
+    {
+        using var changes = new FixtureChangeStreamClient(StandIn.UnusedUrl(), StandIn.ApiKey);
+        var reconnecting = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+        changes.OnReconnecting += () => reconnecting.TrySetResult();
+
+        var run = changes.StartAsync();
+        await StandIn.Soon(reconnecting.Task);
+        await StandIn.Soon(changes.StopAsync());
+        await StandIn.Soon(run);
+    }
+
+    [Fact]
+    public async Task AFailingHandlerIsAwaitedAndReachesOnError()
+    {
+        using var changes = new FixtureChangeStreamClient(standIn.Url, StandIn.ApiKey);
+        var error = new TaskCompletionSource<Exception>(TaskCreationOptions.RunContinuationsAsynchronously);
+        changes.OnError += exception => error.TrySetResult(exception);
+        changes.OnMessageReceived += async (_, _) =>
+        {
+            await Task.Yield();
+            throw new InvalidOperationException("handler failed");
+        };
+
+        var run = changes.StartAsync();
+        Assert.Equal("handler failed", (await StandIn.Soon(error.Task)).Message);
+        await StandIn.Soon(changes.StopAsync());
+        await StandIn.Soon(run);
     }
 }
