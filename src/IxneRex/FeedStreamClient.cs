@@ -97,9 +97,7 @@ public class FeedStreamClient : IDisposable
                 _stream = _client.Subscribe(new Empty());
                 OnConnected?.Invoke();
 
-                var resultChannel = _stream.ResponseStream.ReadAllAsync(cts.Token);
-
-                await using var enumerator = resultChannel
+                await using var enumerator = _stream.ResponseStream.ReadAllAsync(cts.Token)
                     .GetAsyncEnumerator();
 
                 // Handlers are awaited one at a time, so a slow handler holds back the next read.
