@@ -44,7 +44,7 @@ public class FeedStreamClient : IDisposable
         string apiKey)
     {
         Guard.IsValidUrl(url);
-        Guard.IsNullOrEmpty(apiKey);
+        Guard.IsNotNullOrWhiteSpace(apiKey);
         
         var headers = new Metadata
         {

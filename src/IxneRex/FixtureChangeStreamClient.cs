@@ -46,7 +46,7 @@ internal static class Guard
     /// <summary>
     /// Whitespace-only keys are rejected along with null and empty ones.
     /// </summary>
-    internal static void IsNullOrEmpty(string apiKey)
+    internal static void IsNotNullOrWhiteSpace(string apiKey)
     {
         if (string.IsNullOrWhiteSpace(apiKey))
         {
@@ -75,7 +75,7 @@ public class FixtureChangeStreamClient : IDisposable
     public FixtureChangeStreamClient(string url, string apiKey)
     {
         Guard.IsValidUrl(url);
-        Guard.IsNullOrEmpty(apiKey);
+        Guard.IsNotNullOrWhiteSpace(apiKey);
 
         var headers = new Metadata { { "X-API-Key", apiKey } };
         _channel = GrpcChannel.ForAddress(url, new GrpcChannelOptions
